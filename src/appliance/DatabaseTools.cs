@@ -49,6 +49,18 @@ namespace Minonex.CP.ispadmin.appliance
 				int id = int.Parse(e.CommandArgument.ToString());
 				Response.Redirect ("overview_databasetool.aspx?toolid=" + id.ToString());
 			}
+			else if (e.CommandName == "remove")
+			{
+				try
+				{
+					ConnectionManager.CurrentProvEngine().DeleteDatabaseTool(e.CommandArgument.ToString());
+					Response.Redirect ("database_tools.aspx", false);
+				}
+				catch (Exception ex)
+				{
+					this.SetErrorMessage(_("Failed to remove database tool"), ex);
+				}
+			}
 		}
 
 		#region Web Form Designer generated code

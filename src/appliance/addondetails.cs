@@ -17,6 +17,7 @@ namespace Minonex.CP.ispadmin.appliance
 	using Minonex.Lib.UI.Controls;
 	using Minonex.Lib.UI.FormTable;
 	using Minonex.Lib.DataBase;
+	using License = Minonex.WVH.License;
 
 	/// <summary>
 	/// Lists the licensed add-ons and whether each one is enabled; content is shown only when
