@@ -199,10 +199,10 @@ namespace Minonex.Stubs
 				DataRow row = table.Rows[i];
 				found[i] = new DatabaseToolsData();
 				found[i].ID = new DatabaseToolsKey((int) row["id"]);
-				found[i].ToolName = (string) row["toolname"];
-				found[i].ToolType = (string) row["tooltype"];
-				found[i].Target = (string) row["target"];
-				found[i].Helptarget = (string) row["helptarget"];
+				found[i].ToolName = row["toolname"] as string;
+				found[i].ToolType = row["tooltype"] as string;
+				found[i].Target = row["target"] as string;
+				found[i].Helptarget = row["helptarget"] as string;
 			}
 			return found;
 		}

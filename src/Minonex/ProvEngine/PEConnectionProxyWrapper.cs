@@ -10,7 +10,7 @@ namespace Minonex.ProvEngine
 	/// <summary>
 	/// The SOAP header that signs a call in.
 	/// </summary>
-	public class AuthHeader : SoapHeader
+	public class AuthInfo : SoapHeader
 	{
 		public string UserName;
 		public string Password;
@@ -22,7 +22,7 @@ namespace Minonex.ProvEngine
 	/// </summary>
 	public class PEConnectionProxyWrapper : WebService
 	{
-		public AuthHeader AuthInfo;
+		public AuthInfo AuthInfo;
 
 		/// <summary>
 		/// Runs the named engine operation with the arguments, in their order, and hands back its
