@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Minonex.CP.Tests
+{
+	[Collection("site")]
+	public class ResourcesTests
+	{
+		private readonly Browser browser;
+
+		public ResourcesTests(Site site)
+		{
+			browser = new Browser(site);
+		}
+
+		[Fact]
+		public void OverviewShowsTheLimitsOfEachServiceWithQuotas()
+		{
+			string page = browser.Page("appliance/resources/overview.aspx");
+			Assert.Contains("<a id=\"ctl03_edit\" href=\"edit.aspx\">MSGID_31</a>", page);
+			foreach (string service in new[] { "web", "mail", "database" })
+				Assert.Contains("<caption>" + service + "</caption><tr><td>quota</td><td>limit</td></tr>", Regex.Replace(page, "\\s+", ""));
+			Assert.DoesNotContain("dns", page);
+			Assert.DoesNotContain("available", page);
+		}
+
+		[Fact]
+		public void SavedLimitShowsOnTheOverviewAndTheDashboard()
+		{
+			string form = browser.Page("appliance/resources/edit.aspx");
+			Assert.Contains("<a id=\"ctl03_overview\" href=\"overview.aspx\">MSGID_19</a>", form);
+			Assert.Contains("<a id=\"cancel\" href=\"overview.aspx\">MSGID_395</a>", form);
+			HttpResponseMessageAssert.RedirectsTo("/appliance/resources/overview.aspx",
+				browser.Post("appliance/resources/edit.aspx", form, new Dictionary<string, string> { { "bandwidth", "4321" } }, "MSGID_920"));
+
+			Assert.Contains("<td>bandwidth</td><td>4321</td>", browser.Page("appliance/resources/overview.aspx"));
+			string dashboard = browser.Page("appliance/dashboard.aspx");
+			Assert.Contains("MSGID_163", dashboard);
+			Assert.Contains("<td>web</td><td>bandwidth</td><td>4321</td><td>0</td><td>4321</td>", dashboard);
+		}
+
+		[Fact]
+		public void SaveWithALimitThatIsNotANumberStoresNothing()
+		{
+			string form = browser.Page("appliance/resources/edit.aspx");
+			HttpResponseMessage response = browser.Post("appliance/resources/edit.aspx", form,
+				new Dictionary<string, string> { { "diskspace", "777" }, { "mailboxes", "many" } }, "MSGID_920");
+			Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+			Assert.Contains("MSGID_1090: ", response.Content.ReadAsStringAsync().Result);
+			Assert.DoesNotContain("<td>diskspace</td><td>777</td>", browser.Page("appliance/resources/overview.aspx"));
+		}
+	}
+}
