@@ -80,8 +80,7 @@ namespace Minonex.Lib.UI
 
 	public enum Position
 	{
-		Left,
-		Right
+		Left
 	}
 
 	/// <summary>

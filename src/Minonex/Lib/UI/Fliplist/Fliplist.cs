@@ -11,7 +11,6 @@ namespace Minonex.Lib.UI.Fliplist
 	[Flags]
 	public enum Action
 	{
-		None = 0,
 		Customize = 1,
 		Remove = 2
 	}
