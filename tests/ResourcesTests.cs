@@ -1,7 +1,10 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
+using System.Threading;
 using Xunit;
 
 namespace Minonex.CP.Tests
@@ -9,10 +12,12 @@ namespace Minonex.CP.Tests
 	[Collection("site")]
 	public class ResourcesTests
 	{
+		private readonly Site site;
 		private readonly Browser browser;
 
 		public ResourcesTests(Site site)
 		{
+			this.site = site;
 			browser = new Browser(site);
 		}
 
@@ -51,6 +56,39 @@ namespace Minonex.CP.Tests
 			Assert.Equal(HttpStatusCode.OK, response.StatusCode);
 			Assert.Contains("MSGID_1090: ", response.Content.ReadAsStringAsync().Result);
 			Assert.DoesNotContain("<td>diskspace</td><td>777</td>", browser.Page("appliance/resources/overview.aspx"));
+		}
+
+		[Fact]
+		public void OverviewShowsThatThePoolFailedToLoadWithoutRedirectingToItself()
+		{
+			string config = Path.Combine(site.Root, "src", "web.config");
+			string original = File.ReadAllText(config);
+			try
+			{
+				File.WriteAllText(config, original.Replace("key=\"DefaultPoolID\" value=\"1\"", "key=\"DefaultPoolID\" value=\"none\""));
+				HttpResponseMessage response = OverviewOnce(page => page.StartsWith("302") || page.Contains("MSGID_441"));
+				Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+				Assert.Contains("<span class=\"error\">MSGID_441: ", response.Content.ReadAsStringAsync().Result);
+			}
+			finally
+			{
+				File.WriteAllText(config, original);
+				OverviewOnce(page => page.Contains("<caption>"));
+			}
+		}
+
+		/// <summary>
+		/// The overview once the site, restarted by a change of its settings, answers as told.
+		/// </summary>
+		private HttpResponseMessage OverviewOnce(Predicate<string> answered)
+		{
+			for (int i = 0; ; i++)
+			{
+				HttpResponseMessage response = browser.Get("appliance/resources/overview.aspx");
+				if (answered((int) response.StatusCode + response.Content.ReadAsStringAsync().Result) || i == 60)
+					return response;
+				Thread.Sleep(500);
+			}
 		}
 	}
 }

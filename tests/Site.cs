@@ -20,6 +20,7 @@ namespace Minonex.CP.Tests
 	{
 		public readonly string Url;
 		public readonly string RunDir;
+		public readonly string Root;
 		private readonly Process process;
 
 		public Site()
@@ -31,10 +32,10 @@ namespace Minonex.CP.Tests
 			Url = "http://127.0.0.1:" + port + "/";
 			RunDir = Directory.CreateTempSubdirectory("minonex-site").FullName;
 
-			string root = AppContext.BaseDirectory;
-			while (!File.Exists(Path.Combine(root, "start.sh")))
-				root = Path.GetDirectoryName(root.TrimEnd('/'));
-			ProcessStartInfo start = new ProcessStartInfo("bash", Path.Combine(root, "start.sh"));
+			Root = AppContext.BaseDirectory;
+			while (!File.Exists(Path.Combine(Root, "start.sh")))
+				Root = Path.GetDirectoryName(Root.TrimEnd('/'));
+			ProcessStartInfo start = new ProcessStartInfo("bash", Path.Combine(Root, "start.sh"));
 			start.Environment["PORT"] = port.ToString();
 			start.Environment["RUN_DIR"] = RunDir;
 			start.RedirectStandardOutput = true;

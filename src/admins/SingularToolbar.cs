@@ -39,8 +39,9 @@ namespace Minonex.CP.ispadmin.admins
 						info.Enabled = false;
 						ConnectionManager.CurrentProvEngine().SetAdminUserData(info, null);
 						// Reached only after the save returned, so a failed save leaves the user
-						// on this page with the error message.
-						Context.Response.Redirect("overview.aspx");
+						// on this page with the error message; passing false keeps the abort
+						// exception of a redirect out of the catch below.
+						Context.Response.Redirect("overview.aspx", false);
 					}
 					catch (Exception ex)
 					{
@@ -53,7 +54,7 @@ namespace Minonex.CP.ispadmin.admins
 					{
 						info.Enabled = true;
 						ConnectionManager.CurrentProvEngine().SetAdminUserData(info, null);
-						Context.Response.Redirect("overview.aspx");
+						Context.Response.Redirect("overview.aspx", false);
 					}
 					catch (Exception ex)
 					{

@@ -85,16 +85,21 @@ namespace Minonex.CP.ispadmin.appliance
 		void AddIPToList(string NewIP)
 		{
 			RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Minonex\\Webppliance\\", true);
+			try
+			{
+				string subnetmask=(string) key.GetValue("ServerMask");
+				ServerManager.AddNetInterface("localhost", NewIP, subnetmask);
 			
-			string subnetmask=(string) key.GetValue("ServerMask");
-			ServerManager.AddNetInterface("localhost", NewIP, subnetmask);
-			
-			string strIPList=(string) key.GetValue("NamebasedIP");
-			// Each entry is appended as ",address:0", so the stored list gets a leading comma if
-			// it started out empty.
-			strIPList = strIPList + "," + NewIP + ":" + "0";
-			key.SetValue("NamebasedIP", strIPList);
-			key.Close();
+				string strIPList=(string) key.GetValue("NamebasedIP");
+				// Each entry is appended as ",address:0", so the stored list gets a leading comma if
+				// it started out empty.
+				strIPList = strIPList + "," + NewIP + ":" + "0";
+				key.SetValue("NamebasedIP", strIPList);
+			}
+			finally
+			{
+				key.Close();
+			}
 		}
 
 		/// <summary>

@@ -54,9 +54,10 @@ namespace Minonex.CP.ispadmin.appliance.resources
 				catch (Exception ex)
 				{
 					this.SetErrorMessage(_("MSGID_441"), ex);
-					// On failure the page redirects to the overview; if the request carries on,
-					// the property returns null.
-					Response.Redirect(Globals.ISPAdminPath + "/appliance/resources/overview.aspx");
+					// On failure another page redirects to the overview; the overview itself reads
+					// the pool, so it shows the message in place, and the property returns null.
+					if (!(this is overview))
+						Response.Redirect(Globals.ISPAdminPath + "/appliance/resources/overview.aspx");
 				}
 				return _poolData;
 			}

@@ -35,6 +35,9 @@ namespace Minonex.CP.ispadmin.appliance.resources
 			try
 			{
 				IProvEngine pe = ConnectionManager.CurrentProvEngine();
+				// A pool that failed to load has already set its message.
+				if (PoolData == null)
+					return;
 				ResellerServiceInfo[] capacityInfo = pe.GetPoolCapacity(PoolData);
 
 				foreach (ResellerServiceInfo rinfo in capacityInfo)
