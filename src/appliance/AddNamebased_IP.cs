@@ -201,7 +201,7 @@ namespace Minonex.CP.ispadmin.appliance
 		public Hashtable GetData()
 		{
 			Hashtable hsFormProp = new Hashtable();
-			Hashtable hsInputFormProp = (Hashtable) GetFormProperties();
+			Hashtable hsInputFormProp = GetFormProperties();
 			hsFormProp["ipaddress"] = hsInputFormProp["ipaddress"];
 			return hsFormProp;
 		}

@@ -47,9 +47,7 @@ namespace Minonex.CP.ispadmin.appliance
 
 			EDictionary rusage = pe.GetResellerUsageSummary(null);
 
-			// The cast to ComponentBundle[] throws unless the array is really of that type at run
-			// time.
-			_utbl = new usage.UsageSummaryTable((ComponentBundle[]) rinfo, rusage, subResellerFlag, true);
+			_utbl = new usage.UsageSummaryTable(rinfo, rusage, subResellerFlag, true);
 			_utbl.Title = _("MSGID_163");
 
 			Html html = new Html();

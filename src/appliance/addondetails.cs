@@ -60,7 +60,7 @@ namespace Minonex.CP.ispadmin.appliance
 
 		private Hashtable getaddonlist()
 		{ 
-			License license = ((IProvEngine)ProvEngine).GetLicenseInformation();
+			License license = ProvEngine.GetLicenseInformation();
 			Hashtable addonshash = new Hashtable();
 			// Nothing is listed during the grace period or when there are no add-ons, and the data
 			// source then shows a single notice row instead.
@@ -154,7 +154,7 @@ namespace Minonex.CP.ispadmin.appliance
 				DataRow newErrorRow = productaddons.NewRow();
 				newErrorRow["addonname"] = "Addons information is not available. Product is in Grace period or no Addons are available.";
 				newErrorRow["status"] = "";
-				productaddons.Rows.Add((DataRow) newErrorRow);
+				productaddons.Rows.Add(newErrorRow);
 			}
 			else
 			{
@@ -173,7 +173,7 @@ namespace Minonex.CP.ispadmin.appliance
 					{
 						newRow["status"] = "Disabled";
 					}
-					productaddons.Rows.Add((DataRow) newRow);
+					productaddons.Rows.Add(newRow);
 				}
 			}
 

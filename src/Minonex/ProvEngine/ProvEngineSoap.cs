@@ -56,7 +56,7 @@ namespace Minonex.ProvEngine
 		public void ValidateLicenseForCLI()
 		{
 			// The returned value is not used. Only an exception signals failure.
-			object results = this.InvokeMethod("ValidateLicenseForCLI", new object[0]);
+			this.InvokeMethod("ValidateLicenseForCLI", new object[0]);
 		}
 
 		[System.Web.Services.Protocols.SoapHeaderAttribute("AuthInfo")]
