@@ -134,11 +134,11 @@ namespace Minonex.CP.ispadmin.appliance
 
 	public class AddonDatabaseListData : DataSource
 	{
-		Hashtable m_databaselist;
+		Hashtable m_addons;
 
 		public AddonDatabaseListData(Hashtable ht)
 		{
-			m_databaselist = ht;
+			m_addons = ht;
 		}
 
 		protected override System.Data.DataView GetData()
@@ -149,7 +149,7 @@ namespace Minonex.CP.ispadmin.appliance
 			productaddons.Columns.Add(new DataColumn("status", typeof(string)));
 
 			// An empty table produces one notice row, so the list is never blank.
-			if (m_databaselist.Count == 0)
+			if (m_addons.Count == 0)
 			{
 				DataRow newErrorRow = productaddons.NewRow();
 				newErrorRow["addonname"] = "Addons information is not available. Product is in Grace period or no Addons are available.";
@@ -159,12 +159,12 @@ namespace Minonex.CP.ispadmin.appliance
 			else
 			{
 				bool flag = false;
-				foreach (string key in m_databaselist.Keys)
+				foreach (string key in m_addons.Keys)
 				{
 					DataRow newRow = productaddons.NewRow();
 					newRow["addonname"] = key;
 					// This cast throws if a value is not a bool.
-					flag = (bool)m_databaselist[key];
+					flag = (bool)m_addons[key];
 					if (flag)
 					{
 						newRow["status"] = "Enabled";
